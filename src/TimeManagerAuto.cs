@@ -1,0 +1,210 @@
+using System;
+using System.Windows.Forms;
+
+namespace takeMyTime_text
+{
+    /// <summary>
+    /// Clock-driven counterpart of timeManagerMan: each button stamps DateTime.Now into one of four
+    /// fields and shows it as 12-hour text.
+    /// </summary>
+    internal class TimeManagerAuto
+    {
+        private string resultTxt = string.Empty;
+        private int inH, inM, outH, outM, inH2, inM2, outH2, outM2;
+        private double totWrkdHrs = 0;
+
+        private DateTime dt;
+        private DateTime dt2;
+        private DateTime dt3;
+        private DateTime dt4;
+        /// <summary>
+        /// Maps 0 to 12 and 13–23 to 1–11; 1–12 pass unchanged, so 12 stays 12 for noon.
+        /// </summary>
+        public int ConverterTo12H(int hour)
+        {
+            int newHour = 0;
+            if (hour > 12)
+            {
+                newHour = hour - 12;
+                return newHour;
+            }
+            else if (hour == 0)
+            {
+                newHour = hour + 12;
+                return newHour;
+            }
+            newHour = hour;
+
+            return newHour;
+
+        }
+        public void getTimeIn(TextBox inTxt, Button outB)
+        {
+
+            dt = System.DateTime.Now;
+            // The am/pm suffix is taken from the culture's default format; where that format has
+            // no "AM" text, every time is shown as pm.
+            string converterForDetectingPM = dt.ToString();
+
+            inH = ConverterTo12H(dt.Hour);
+            inM = dt.Minute;
+
+            inTxt.Text = inH.ToString() + ":";
+            // Minutes are not zero-padded, so 9:05 shows as "9:5 am".
+            inTxt.Text += inM.ToString();
+
+            if (converterForDetectingPM.Contains("AM"))
+            {
+                inTxt.Text += " am";
+            }
+            else
+            {
+                inTxt.Text += " pm";
+            }
+            outB.Enabled = true;
+
+
+        }
+        /// <summary>
+        /// The box shows H:M.S, but only the part before the dot, with ':' made into '.', is added
+        /// to the total, so seconds never count.
+        /// </summary>
+        public void Calc1stPeriod(TextBox txtBx)
+        {
+            TimeSpan span = dt.Subtract(dt2);
+
+            // Days are folded into hours, e.g. 1 day 3 h 20 min gives "27:20.x", which adds 27.20.
+            if (Math.Abs(span.Days) >= 1)// no time should be multi-day, this accounts for over 24 hours
+            {
+                int hourCarry = (Math.Abs(span.Days)) * 24;
+                txtBx.Text = (Math.Abs(span.Hours) + hourCarry).ToString() + ":" + Math.Abs(span.Minutes) + "." + Math.Abs(span.Seconds);
+                string[] resultString = txtBx.Text.Split('.');
+                resultString[0] = resultString[0].Replace(':', '.');
+                totWrkdHrs += Convert.ToDouble(resultString[0]);
+                
+            }
+            else
+            {
+                txtBx.Text = Math.Abs(span.Hours) + ":" + Math.Abs(span.Minutes) + "." + Math.Abs(span.Seconds);
+                string[] resultString = txtBx.Text.Split('.');
+                resultString[0] = resultString[0].Replace(':', '.');
+                totWrkdHrs += Convert.ToDouble(resultString[0]);
+            }
+
+        }
+        /// <summary>
+        /// Export stays enabled here, unlike the manual flow, while calc, add row and add are
+        /// turned off until the second clock-out.
+        /// </summary>
+        public void getTimeIn2(TextBox inTxt2, Button outB2, Button addR, Button ExcelMaker, Button addS, Button calcBtn)
+        {
+            dt3 = System.DateTime.Now;
+
+            string converterForDetectingPM = dt3.ToString();
+
+            inH2 = ConverterTo12H(dt3.Hour);
+            inM2 = dt3.Minute;
+
+            inTxt2.Text = inH2.ToString() + ":";
+            inTxt2.Text += inM2.ToString();
+
+            if (converterForDetectingPM.Contains("AM"))
+            {
+                inTxt2.Text += " am";
+            }
+            else
+            {
+                inTxt2.Text += " pm";
+            }
+            outB2.Enabled = true;
+            calcBtn.Enabled = false;
+            addR.Enabled = false;
+            addS.Enabled = false;
+            ExcelMaker.Enabled = true;
+        }
+        public void getTimeOut(TextBox outTxt, Button inB2, Button addR, Button ExcelMaker, Button addS, Button calcBtn)
+        {
+            dt2 = System.DateTime.Now;
+            string converterForDetectingPM = dt2.ToString();
+
+            outH = ConverterTo12H(dt2.Hour);
+            outM = dt2.Minute;
+
+            outTxt.Text = outH.ToString() + ":";
+            outTxt.Text += outM.ToString();
+
+            if (converterForDetectingPM.Contains("AM"))
+            {
+                outTxt.Text += " am";
+            }
+            else
+            {
+                outTxt.Text += " pm";
+            }
+            inB2.Enabled = true;
+            calcBtn.Enabled = true;
+            addR.Enabled = true;
+            addS.Enabled = true;
+            ExcelMaker.Enabled = true;
+
+        }
+        public void getTimeOut2(TextBox outTxt2, TextBox resultTxt)
+        {
+            dt4 = System.DateTime.Now;
+
+            string converterForDetectingPM = dt4.ToString();
+
+            outH2 = ConverterTo12H(dt4.Hour);
+            outM2 = dt4.Minute;
+
+            outTxt2.Text = outH2.ToString() + ":";
+            outTxt2.Text += outM2.ToString();
+
+            if (converterForDetectingPM.Contains("AM"))
+            {
+                outTxt2.Text += " am";
+            }
+            else
+            {
+                outTxt2.Text += " pm";
+            }
+
+            workedHours(resultTxt);
+
+        }
+        
+        /// <summary>
+        /// Zeroes only the hour fields; minutes, stored times and the running total carry over to
+        /// the next day.
+        /// </summary>
+        public void reset(TextBox txt1, TextBox txt2, TextBox txt3, TextBox txt4, TextBox txt5, Button btn2, Button btn3, Button btn4)
+        {
+            txt1.Text = "";
+            txt2.Text = "";
+            txt3.Text = "";
+            txt4.Text = "";
+            txt5.Text = "";
+            btn2.Enabled = false;
+            btn3.Enabled = false;
+            btn4.Enabled = false;
+            inH = 0; inH2 = 0; outH = 0; outH2 = 0;
+
+        }
+
+        /// <summary>
+        /// Adds the two periods, drops whole days and writes hours.minutes, so 8 h 5 min adds 8.5.
+        /// </summary>
+        public void workedHours(TextBox totBx)
+        {
+            TimeSpan span1 = dt.Subtract(dt2);
+            TimeSpan span2 = dt3.Subtract(dt4);
+            TimeSpan total = span1.Add(span2);
+            totBx.Text = (Math.Abs(total.Hours)).ToString() + "." + (Math.Abs(total.Minutes)).ToString();
+            totWrkdHrs += Convert.ToDouble(totBx.Text);
+
+            // The box is then overwritten with the running total, not with today's hours.
+            totBx.Text = totWrkdHrs.ToString();
+
+        }
+    }
+}
