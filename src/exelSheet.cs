@@ -6,6 +6,7 @@ using NPOI.SS.UserModel;
 using System.IO;
 using System.Data;
 using System.Windows.Forms;
+using HorizontalAlignment = NPOI.SS.UserModel.HorizontalAlignment;
 
 namespace takeMyTime_text
 {
