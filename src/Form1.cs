@@ -191,6 +191,7 @@ namespace takeMyTime_text
             if (modeChckBx.Checked)
             {
                 mode = 1;
+                es.SetCreateNewFile(true);
                 UserInsteractionForManual();
             }
             else

@@ -48,7 +48,7 @@ namespace takeMyTime_text
 
         double totalHours = 0;
 
-        bool createANewFile = false;
+        bool createANewFile = true;
 
         //////////////////////////////////////////////////////////////////////////////////
         /// <summary>
@@ -317,7 +317,7 @@ namespace takeMyTime_text
             counter = 0;
             okToWrite = false;
 
-            createANewFile = false;
+            createANewFile = true;
 
 
         }
