@@ -82,7 +82,7 @@ namespace takeMyTime_text
             es.header(addRowBtn, writeToSpreadSheetBtn, addNewSheetBtn);
             // The total has to be set before getAllInfoOnWrite and writeValues, so the row written
             // carries the hours of the current punch set.
-            es.SetTotalHours(tmMan.SetTotalHours());
+            es.SetTotalHours(mode == 1 ? tmMan.SetTotalHours() : tmAuto.SetTotalHours());
             getAllInfoOnWrite();
             es.writeValues();
             es.writeToFile();
@@ -261,7 +261,7 @@ namespace takeMyTime_text
         {
             es.header(addRowBtn, writeToSpreadSheetBtn, addNewSheetBtn);
             getAllInfoOnAdd();
-            es.SetTotalHours(tmMan.SetTotalHours());
+            es.SetTotalHours(mode == 1 ? tmMan.SetTotalHours() : tmAuto.SetTotalHours());
             es.writeValues();
             es.saveInfoIntoVirtualFile();
             es.clearAllTextLst();
@@ -337,7 +337,7 @@ namespace takeMyTime_text
             }
             else
             {
-                tmAuto.getTimeIn2(inTxtB2, outBtn2, addRowBtn, addNewSheetBtn, writeToSpreadSheetBtn, calcBtn);
+                tmAuto.getTimeIn2(inTxtB2, outBtn2, addRowBtn, writeToSpreadSheetBtn, addNewSheetBtn, calcBtn);
             }
         }
 

@@ -17,6 +17,14 @@ namespace takeMyTime_text
         private DateTime dt2;
         private DateTime dt3;
         private DateTime dt4;
+
+        /// <summary>
+        /// Reads the running total of the clock punches, as timeManagerMan.SetTotalHours does.
+        /// </summary>
+        public double SetTotalHours()
+        {
+            return totWrkdHrs;
+        }
         /// <summary>
         /// Maps 0 to 12 and 13–23 to 1–11; 1–12 pass unchanged, so 12 stays 12 for noon.
         /// </summary>

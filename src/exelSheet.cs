@@ -119,6 +119,7 @@ namespace takeMyTime_text
         //this function checks if at least one worksheet is available
         public void ValidateSheets(ComboBox sheetPicker)
         {
+            sheetPicker.Items.Clear();
             for(int i = 0; i < wb.NumberOfSheets; i++)
             {
                 sheetPicker.Items.Add(wb.GetSheetAt(i).SheetName);
