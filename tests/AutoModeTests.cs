@@ -57,13 +57,10 @@ namespace takeMyTime_text.Tests
             using (var ui = new FormDriver())
             {
                 ui.Settings(path, "1st week", "Billing");
-                ui.Punch("inTxtB", "8:05", "inPmChkBx", false, "inBtn");
-                ui.Punch("outTxtB", "4:30", "outPmChkBx", true, "outBtn");
-                ui.Click("calcBtn");
+                ui.PunchDay("8:05", "4:30");
                 ui.Type("sheetTxtB", "2nd week");
                 ui.Click("addNewSheetBtn");
-                ui.Punch("inTxtB", "9:00", "inPmChkBx", false, "inBtn");
-                ui.Punch("outTxtB", "5:00", "outPmChkBx", true, "outBtn");
+                ui.PunchDay("9:00", "5:00");
                 ui.Click("writeToSpreadSheetBtn");
             }
             var secondSheet = FormDriver.Rows(path, "2nd week");

@@ -56,6 +56,17 @@ namespace takeMyTime_text.Tests
             Click(button);
         }
 
+        /// <summary>One period on 3/7/2024, in before noon and out after it, then Calculate.</summary>
+        public void PunchDay(string timeIn, string timeOut)
+        {
+            var day = new DateTime(2024, 3, 7);
+            Get<DateTimePicker>("inDTP").Value = day;
+            Get<DateTimePicker>("outDTP").Value = day;
+            Punch("inTxtB", timeIn, "inPmChkBx", false, "inBtn");
+            Punch("outTxtB", timeOut, "outPmChkBx", true, "outBtn");
+            Click("calcBtn");
+        }
+
         /// <summary>Excel settings: file name, sheet title and description, then OK.</summary>
         public void Settings(string path, string sheet, string description)
         {

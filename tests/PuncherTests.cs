@@ -27,9 +27,7 @@ namespace takeMyTime_text.Tests
         {
             using (var ui = new FormDriver())
             {
-                ui.Punch("inTxtB", "8:05", "inPmChkBx", false, "inBtn");
-                ui.Punch("outTxtB", "4:30", "outPmChkBx", true, "outBtn");
-                ui.Click("calcBtn");
+                ui.PunchDay("8:05", "4:30");
                 Assert.Equal("8.25", ui.Text("totTxtB"));
                 Assert.Empty(ui.Messages);
             }
@@ -70,9 +68,7 @@ namespace takeMyTime_text.Tests
         {
             using (var ui = new FormDriver())
             {
-                ui.Punch("inTxtB", "8:05", "inPmChkBx", false, "inBtn");
-                ui.Punch("outTxtB", "4:30", "outPmChkBx", true, "outBtn");
-                ui.Click("calcBtn");
+                ui.PunchDay("8:05", "4:30");
                 ui.Click("clrBtn");
                 Assert.All(new[] { "inTxtB", "outTxtB", "inTxtB2", "ouTxtB2", "totTxtB" }, box => Assert.Equal("", ui.Text(box)));
                 Assert.All(new[] { "outBtn", "outBtn2", "inBtn2", "calcBtn", "addRowBtn", "addNewSheetBtn", "writeToSpreadSheetBtn" },

@@ -1,4 +1,3 @@
-using System;
 using System.IO;
 using System.Windows.Forms;
 using NPOI.HSSF.UserModel;
@@ -12,23 +11,13 @@ namespace takeMyTime_text.Tests
         private const string Header = "Date, In, Out, in, out, Description";
         private readonly string path = FormDriver.TempXls();
 
-        private static void PunchDay(FormDriver ui, string timeIn, string timeOut)
-        {
-            var day = new DateTime(2024, 3, 7);
-            ui.Get<DateTimePicker>("inDTP").Value = day;
-            ui.Get<DateTimePicker>("outDTP").Value = day;
-            ui.Punch("inTxtB", timeIn, "inPmChkBx", false, "inBtn");
-            ui.Punch("outTxtB", timeOut, "outPmChkBx", true, "outBtn");
-            ui.Click("calcBtn");
-        }
-
         [Fact]
         public void WriteSavesABoldHeaderThePunchRowAndTheHoursFooter()
         {
             using (var ui = new FormDriver())
             {
                 ui.Settings(path, "1st week", "Billing");
-                PunchDay(ui, "8:05", "4:30");
+                ui.PunchDay("8:05", "4:30");
                 ui.Click("writeToSpreadSheetBtn");
 
                 Assert.Equal(new[] { "File written." }, ui.Messages);
@@ -48,10 +37,10 @@ namespace takeMyTime_text.Tests
             using (var ui = new FormDriver())
             {
                 ui.Settings(path, "1st week", "Billing");
-                PunchDay(ui, "8:05", "4:30");
+                ui.PunchDay("8:05", "4:30");
                 ui.Click("addRowBtn");
                 Assert.Equal("", ui.Text("inTxtB"));
-                PunchDay(ui, "9:00", "5:00");
+                ui.PunchDay("9:00", "5:00");
                 ui.Click("writeToSpreadSheetBtn");
 
                 Assert.Equal(new[] { Header, "3/7/2024, 8:05 am, 4:30 pm, , , Billing", "3/7/2024, 9:00 am, 5:00 pm, , , Billing",
@@ -65,10 +54,10 @@ namespace takeMyTime_text.Tests
             using (var ui = new FormDriver())
             {
                 ui.Settings(path, "1st week", "Billing");
-                PunchDay(ui, "8:05", "4:30");
+                ui.PunchDay("8:05", "4:30");
                 ui.Type("sheetTxtB", "2nd week");
                 ui.Click("addNewSheetBtn");
-                PunchDay(ui, "9:00", "5:00");
+                ui.PunchDay("9:00", "5:00");
                 ui.Click("writeToSpreadSheetBtn");
 
                 Assert.Equal(new[] { Header, "3/7/2024, 8:05 am, 4:30 pm, , , Billing", ", , , , , ", ", , , , , ", ", , , Hours Worked:, 8.25, " },
@@ -84,9 +73,9 @@ namespace takeMyTime_text.Tests
             using (var ui = new FormDriver())
             {
                 ui.Settings(path, "1st week", "Billing");
-                PunchDay(ui, "8:05", "4:30");
+                ui.PunchDay("8:05", "4:30");
                 ui.Click("addNewSheetBtn");
-                PunchDay(ui, "9:00", "5:00");
+                ui.PunchDay("9:00", "5:00");
                 ui.Click("writeToSpreadSheetBtn");
 
                 Assert.Equal(new[] { "This workbook already contains a sheet with this name" }, ui.Messages);
@@ -100,11 +89,11 @@ namespace takeMyTime_text.Tests
             using (var ui = new FormDriver())
             {
                 ui.Settings(path, "1st week", "Billing");
-                PunchDay(ui, "8:05", "4:30");
+                ui.PunchDay("8:05", "4:30");
                 ui.Click("resBtn");
                 Assert.Equal("", ui.Text("totTxtB"));
                 Assert.False(ui.Get<Button>("writeToSpreadSheetBtn").Enabled);
-                PunchDay(ui, "9:00", "5:00");
+                ui.PunchDay("9:00", "5:00");
                 ui.Click("writeToSpreadSheetBtn");
 
                 Assert.Equal(new[] { "File written." }, ui.Messages);
