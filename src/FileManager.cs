@@ -8,13 +8,12 @@ namespace takeMyTime_text
        
         {
              
-                  // Cancelling the dialog leaves FileName empty, and that empty path is still
-                  // passed to the sheet and the text box.
+                  // Cancelling the dialog keeps the path that the sheet and the text box hold.
                   SaveFileDialog open = new SaveFileDialog();
                   open.Filter = "Excel files | *.xls";
                   open.DefaultExt = "xls";
                   open.Title = "Save excel file";
-                  open.ShowDialog();
+                  if (open.ShowDialog() != DialogResult.OK) return;
 
                   es.SetExcelPath(open.FileName);
 
@@ -29,13 +28,12 @@ namespace takeMyTime_text
         public void GetLoadFilePath(exelSheet es, TextBox fileTxtB)
         {
             
-                  // Cancelling is not checked, so an empty path reaches SetExcelPath and later
-                  // fails when the file is opened.
+                  // Cancelling the dialog keeps the path that the sheet and the text box hold.
                   OpenFileDialog open = new OpenFileDialog();
                   open.Filter = "Excel files | *.xls";
                   open.DefaultExt = "xls";
                   open.Title = "Open excel file";
-                  open.ShowDialog();
+                  if (open.ShowDialog() != DialogResult.OK) return;
 
                   es.SetExcelPath(open.FileName);
 

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Windows.Forms;
 
 namespace takeMyTime_text
@@ -12,6 +13,8 @@ namespace takeMyTime_text
         private string resultTxt = string.Empty;
         private int inH, inM, outH, outM, inH2, inM2, outH2, outM2;
         private double totWrkdHrs = 0;
+        // The total before the punch set that the last getTimeIn began.
+        private double prevWrkdHrs = 0;
 
         private DateTime dt;
         private DateTime dt2;
@@ -50,16 +53,17 @@ namespace takeMyTime_text
         {
 
             dt = System.DateTime.Now;
-            // The am/pm suffix is taken from the culture's default format; where that format has
-            // no "AM" text, every time is shown as pm.
-            string converterForDetectingPM = dt.ToString();
+            prevWrkdHrs = totWrkdHrs;
+            // The am/pm suffix is taken from the invariant culture's designator, whatever the
+            // machine's settings.
+            string converterForDetectingPM = dt.ToString("tt", CultureInfo.InvariantCulture);
 
             inH = ConverterTo12H(dt.Hour);
             inM = dt.Minute;
 
             inTxt.Text = inH.ToString() + ":";
-            // Minutes are not zero-padded, so 9:05 shows as "9:5 am".
-            inTxt.Text += inM.ToString();
+            // Minutes are zero-padded, so 9:05 shows as "9:05 am".
+            inTxt.Text += inM.ToString("00");
 
             if (converterForDetectingPM.Contains("AM"))
             {
@@ -74,29 +78,25 @@ namespace takeMyTime_text
 
         }
         /// <summary>
-        /// The box shows H:M.S, but only the part before the dot, with ':' made into '.', is added
-        /// to the total, so seconds never count.
+        /// The box shows H:M.S; the period's whole minutes, in hours, are added to the total before
+        /// this punch set, so seconds never count and a repeated press counts the period once.
         /// </summary>
         public void Calc1stPeriod(TextBox txtBx)
         {
             TimeSpan span = dt.Subtract(dt2);
 
-            // Days are folded into hours, e.g. 1 day 3 h 20 min gives "27:20.x", which adds 27.20.
+            // Days are folded into hours, e.g. 1 day 3 h 20 min gives "27:20.x", which adds 27.33.
             if (Math.Abs(span.Days) >= 1)// no time should be multi-day, this accounts for over 24 hours
             {
                 int hourCarry = (Math.Abs(span.Days)) * 24;
                 txtBx.Text = (Math.Abs(span.Hours) + hourCarry).ToString() + ":" + Math.Abs(span.Minutes) + "." + Math.Abs(span.Seconds);
-                string[] resultString = txtBx.Text.Split('.');
-                resultString[0] = resultString[0].Replace(':', '.');
-                totWrkdHrs += Convert.ToDouble(resultString[0]);
+                totWrkdHrs = prevWrkdHrs + Math.Abs((int)span.TotalMinutes) / 60.0;
                 
             }
             else
             {
                 txtBx.Text = Math.Abs(span.Hours) + ":" + Math.Abs(span.Minutes) + "." + Math.Abs(span.Seconds);
-                string[] resultString = txtBx.Text.Split('.');
-                resultString[0] = resultString[0].Replace(':', '.');
-                totWrkdHrs += Convert.ToDouble(resultString[0]);
+                totWrkdHrs = prevWrkdHrs + Math.Abs((int)span.TotalMinutes) / 60.0;
             }
 
         }
@@ -108,13 +108,13 @@ namespace takeMyTime_text
         {
             dt3 = System.DateTime.Now;
 
-            string converterForDetectingPM = dt3.ToString();
+            string converterForDetectingPM = dt3.ToString("tt", CultureInfo.InvariantCulture);
 
             inH2 = ConverterTo12H(dt3.Hour);
             inM2 = dt3.Minute;
 
             inTxt2.Text = inH2.ToString() + ":";
-            inTxt2.Text += inM2.ToString();
+            inTxt2.Text += inM2.ToString("00");
 
             if (converterForDetectingPM.Contains("AM"))
             {
@@ -133,13 +133,13 @@ namespace takeMyTime_text
         public void getTimeOut(TextBox outTxt, Button inB2, Button addR, Button ExcelMaker, Button addS, Button calcBtn)
         {
             dt2 = System.DateTime.Now;
-            string converterForDetectingPM = dt2.ToString();
+            string converterForDetectingPM = dt2.ToString("tt", CultureInfo.InvariantCulture);
 
             outH = ConverterTo12H(dt2.Hour);
             outM = dt2.Minute;
 
             outTxt.Text = outH.ToString() + ":";
-            outTxt.Text += outM.ToString();
+            outTxt.Text += outM.ToString("00");
 
             if (converterForDetectingPM.Contains("AM"))
             {
@@ -160,13 +160,13 @@ namespace takeMyTime_text
         {
             dt4 = System.DateTime.Now;
 
-            string converterForDetectingPM = dt4.ToString();
+            string converterForDetectingPM = dt4.ToString("tt", CultureInfo.InvariantCulture);
 
             outH2 = ConverterTo12H(dt4.Hour);
             outM2 = dt4.Minute;
 
             outTxt2.Text = outH2.ToString() + ":";
-            outTxt2.Text += outM2.ToString();
+            outTxt2.Text += outM2.ToString("00");
 
             if (converterForDetectingPM.Contains("AM"))
             {
@@ -200,17 +200,17 @@ namespace takeMyTime_text
         }
 
         /// <summary>
-        /// Adds the two periods, drops whole days and writes hours.minutes, so 8 h 5 min adds 8.5.
+        /// Adds the two periods' whole minutes, in hours, to the total before this punch set, in
+        /// place of what Calc1stPeriod added, so 8 h 5 min adds about 8.08.
         /// </summary>
         public void workedHours(TextBox totBx)
         {
             TimeSpan span1 = dt.Subtract(dt2);
             TimeSpan span2 = dt3.Subtract(dt4);
             TimeSpan total = span1.Add(span2);
-            totBx.Text = (Math.Abs(total.Hours)).ToString() + "." + (Math.Abs(total.Minutes)).ToString();
-            totWrkdHrs += Convert.ToDouble(totBx.Text);
+            totWrkdHrs = prevWrkdHrs + Math.Abs((int)total.TotalMinutes) / 60.0;
 
-            // The box is then overwritten with the running total, not with today's hours.
+            // The box shows the running total, not today's hours.
             totBx.Text = totWrkdHrs.ToString();
 
         }

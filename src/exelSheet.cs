@@ -107,11 +107,12 @@ namespace takeMyTime_text
             catch(Exception e) 
             {
                 MessageBox.Show("File not accesable. Please close the file or check it's name", "Error", MessageBoxButtons.OK,MessageBoxIcon.Hand);
+                wb = new HSSFWorkbook();
             }
             finally
             {
-                // Runs even when loading failed, so the combo box then lists the sheets of the
-                // previous workbook.
+                // Runs even when loading failed, so the combo box is then emptied and the warning
+                // shown, rather than listing the sheets of the previous workbook.
                 ValidateSheets(sheetPicker);
             }
         }
@@ -234,6 +235,7 @@ namespace takeMyTime_text
                     }
 
                     dT.Rows.Add(dR);
+                    counter++;
 
                     //buttons disabled or enabled depending on what action is taken
                     ExcelMaker.Enabled = true;
@@ -512,11 +514,14 @@ namespace takeMyTime_text
                     // FileMode.Create truncates the file that was loaded into wb, so the whole
                     // workbook is written back from memory.
                     FileStream tempFile = new FileStream(exelPath, FileMode.Create, FileAccess.Write);
+                    // Rows go below the sheet's last row as it was, all with one footer style.
+                    int lastRow = sheet.LastRowNum;
+                    ICellStyle footerStyle = FooterCellStyle();
 
                     for (int r = 0; r < dT.Rows.Count; r++)
                     {
                             //row creation
-                            IRow row = sheet.CreateRow(r+sheet.LastRowNum);
+                            IRow row = sheet.CreateRow(lastRow + 1 + r);
 
                             //cell creation for every row
                             for (int c = 0; c < dT.Columns.Count; c++)
@@ -525,7 +530,7 @@ namespace takeMyTime_text
 
                                 cell.SetCellValue(creationHelper.CreateRichTextString(dT.Rows[r].ItemArray[c].ToString()));
 
-                                cell.CellStyle = FooterCellStyle();
+                                cell.CellStyle = footerStyle;
                             }
                     }
 

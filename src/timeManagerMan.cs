@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Windows.Forms;
 
 namespace takeMyTime_text
@@ -48,10 +49,10 @@ namespace takeMyTime_text
                 {
                     pmamString = " am";
                 }
-                // Builds "month/day/year H:MM am", e.g. "3/7/2024 8:05 am"; Convert.ToDateTime
-                // uses the current culture, so day/month order depends on the machine's settings.
+                // Builds "month/day/year H:MM am", e.g. "3/7/2024 8:05 am", and reads it with the
+                // invariant culture, which takes that order whatever the machine's settings.
                 string s = dtp.Value.Month.ToString() + "/" + dtp.Value.Day.ToString() + "/" + dtp.Value.Year.ToString() + " " + inTxt.Text + pmamString;
-                dt = Convert.ToDateTime(s);
+                dt = Convert.ToDateTime(s, CultureInfo.InvariantCulture);
                 // exeSheet must be set through SetExcelSheet before any get method runs, or both
                 // this line and the catch block throw.
                 exeSheet.SetOkToWrite(true);
@@ -75,12 +76,12 @@ namespace takeMyTime_text
             TimeSpan span1 = dt.Subtract(dt2);
             TimeSpan span2 = dt3.Subtract(dt4);
             TimeSpan total = span1.Add(span2);
-            // Hours and minutes are joined with a dot, so 7 h 5 min becomes "7.5", read back as
-            // 7.5 hours rather than about 7.08; total.Days is dropped.
-            totBx.Text = (Math.Abs(total.Hours)).ToString() + "." + (Math.Abs(total.Minutes)).ToString();
-            // Adds the combined day to the total; pressing calc1stPeriod before this would count
-            // the first period twice.
-            totWrkdHrs += Convert.ToDouble(totBx.Text);
+            // Shown as hours.minutes, so 7 h 5 min becomes "7.05"; whole days are carried into
+            // the hours.
+            totBx.Text = ((int)Math.Abs(total.TotalHours)).ToString() + "." + (Math.Abs(total.Minutes)).ToString("00");
+            // The combined day, in hours, takes the place of what calc1stPeriod put in the total,
+            // so the first period is not counted twice.
+            totWrkdHrs = Math.Abs((int)total.TotalMinutes) / 60.0;
 
         }
         /// <summary>
@@ -102,7 +103,7 @@ namespace takeMyTime_text
                     pmamString = " am";
                 }
                 string s = dtp.Value.Month.ToString() + "/" + dtp.Value.Day.ToString() + "/" + dtp.Value.Year.ToString() + " " + inTxt2.Text + pmamString;
-                dt3 = Convert.ToDateTime(s);
+                dt3 = Convert.ToDateTime(s, CultureInfo.InvariantCulture);
                 exeSheet.SetOkToWrite(true);
                 outB2.Enabled = true;
                 calcB.Enabled = false;
@@ -135,7 +136,7 @@ namespace takeMyTime_text
                     pmamString = " am";
                 }
                 string s = dtp.Value.Month.ToString() + "/" + dtp.Value.Day.ToString() + "/" + dtp.Value.Year.ToString() + " " + outTxt.Text + pmamString;
-                dt2 = Convert.ToDateTime(s);
+                dt2 = Convert.ToDateTime(s, CultureInfo.InvariantCulture);
                 exeSheet.SetOkToWrite(true);
                 inB2.Enabled = true;
                 calcB.Enabled = true;
@@ -172,7 +173,7 @@ namespace takeMyTime_text
                     pmamString = " am";
                 }
                 string s = dtp.Value.Month.ToString() + "/" + dtp.Value.Day.ToString() + "/" + dtp.Value.Year.ToString() + " " + outTxt2.Text + pmamString;
-                dt4 = Convert.ToDateTime(s);
+                dt4 = Convert.ToDateTime(s, CultureInfo.InvariantCulture);
                 exeSheet.SetOkToWrite(true);
                 ExcelMaker.Enabled = true;
                 addR.Enabled = true;
@@ -214,7 +215,8 @@ namespace takeMyTime_text
         }
         /// <summary>
         /// A span of a day or more has each whole day carried into the hours, e.g. 1 day 2 h 30 min
-        /// shows "26.30".
+        /// shows "26.30". The period's hours take the place of the total, which
+        /// ResetUserInteracions zeroes for each punch set, so a repeated press counts them once.
         /// </summary>
         public void calc1stPeriod(TextBox resultTxt)
         {
@@ -222,16 +224,15 @@ namespace takeMyTime_text
 
             if (Math.Abs(span.Days) >= 1)
             {
-                // Spans of a day or more keep carry hours here, unlike workedHours, which ignores
-                // Days.
+                // Spans of a day or more carry their days into the hours, as workedHours does.
                 int hourCarry = (Math.Abs(span.Days)) * 24;
-                resultTxt.Text = (Math.Abs(span.Hours) + hourCarry).ToString() + "." + (Math.Abs(span.Minutes)).ToString();
-                totWrkdHrs += Convert.ToDouble(resultTxt.Text);
+                resultTxt.Text = (Math.Abs(span.Hours) + hourCarry).ToString() + "." + (Math.Abs(span.Minutes)).ToString("00");
+                totWrkdHrs = Math.Abs((int)span.TotalMinutes) / 60.0;
             }
             else
             {
-                resultTxt.Text = (Math.Abs(span.Hours)).ToString() + "." + (Math.Abs(span.Minutes)).ToString();
-                totWrkdHrs += Convert.ToDouble(resultTxt.Text);
+                resultTxt.Text = (Math.Abs(span.Hours)).ToString() + "." + (Math.Abs(span.Minutes)).ToString("00");
+                totWrkdHrs = Math.Abs((int)span.TotalMinutes) / 60.0;
             }
         }
     }

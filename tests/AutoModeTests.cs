@@ -1,6 +1,8 @@
+using System.IO;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
+using NPOI.HSSF.UserModel;
 using Xunit;
 
 namespace takeMyTime_text.Tests
@@ -13,7 +15,8 @@ namespace takeMyTime_text.Tests
         [Fact]
         public void NewFileGetsTheClockPunchesAndTheHoursTheyAddUpTo()
         {
-            using (var ui = new FormDriver())
+            // Under a comma-decimal culture, which the hours must not depend on.
+            using (var ui = new FormDriver("de-DE"))
             {
                 ui.AutoMode(DialogResult.Yes, path);
                 Assert.True(ui.Get<TextBox>("inTxtB").ReadOnly);
@@ -23,12 +26,19 @@ namespace takeMyTime_text.Tests
                 ui.Click("outBtn");
                 ui.Click("calcBtn");
                 Assert.Matches(@"^\d+:\d+\.\d+$", ui.Text("totTxtB"));
+                var period = ui.Text("totTxtB").Split('.')[0].Split(':');
+                var hours = (int.Parse(period[0]) * 60 + int.Parse(period[1])) / 60.0;
+                Assert.NotEqual(0, hours);
+                ui.Click("calcBtn");
                 ui.Click("writeToSpreadSheetBtn");
 
-                var hours = ui.Text("totTxtB").Split('.')[0].Replace(':', '.');
-                Assert.NotEqual("0.0", hours);
                 Assert.Equal(new[] { "Create a new file?", "File written." }, ui.Messages);
-                Assert.Equal(", , , Hours Worked:, " + double.Parse(hours) + ", ", FormDriver.Rows(path, "1st week").Last());
+                Assert.Equal(", , , Hours Worked:, " + hours + ", ", FormDriver.Rows(path, "1st week").Last());
+                // A second period of no minutes after Calculate: the first period still counts once.
+                ui.Click("moreBtn");
+                ui.Click("inBtn2");
+                ui.Click("outBtn2");
+                Assert.Equal(hours.ToString(), ui.Text("totTxtB"));
             }
         }
 
@@ -48,6 +58,25 @@ namespace takeMyTime_text.Tests
 
                 Assert.Equal("File written.", ui.Messages.Last());
                 Assert.Equal(", , , Hours Worked:, " + ui.Text("totTxtB") + ", ", FormDriver.Rows(path, "1st week").Last());
+            }
+        }
+
+        [Fact]
+        public void AFileNearTheStyleLimitOfXlsStillTakesAnAppendedRow()
+        {
+            var book = new HSSFWorkbook();
+            book.CreateSheet("1st week").CreateRow(0).CreateCell(0).SetCellValue("Date");
+            while (book.NumCellStyles < 4020) book.CreateCellStyle();
+            using (var file = File.Create(path)) book.Write(file);
+            using (var ui = new FormDriver())
+            {
+                ui.AutoMode(DialogResult.No, path);
+                ui.Click("sheetPickBtn");
+                ui.Click("inBtn");
+                ui.Click("outBtn");
+                ui.Click("writeToSpreadSheetBtn");
+
+                Assert.Equal("File written.", ui.Messages.Last());
             }
         }
 
@@ -73,14 +102,19 @@ namespace takeMyTime_text.Tests
                 ui.Click("sheetPickBtn");
                 ui.Click("inBtn");
                 ui.Click("outBtn");
+                ui.Click("addRowBtn");
+                ui.Click("inBtn");
+                ui.Click("outBtn");
                 ui.Click("writeToSpreadSheetBtn");
 
                 Assert.Equal("File written.", ui.Messages.Last());
                 Assert.Equal(secondSheet, FormDriver.Rows(path, "2nd week"));
-                // The new punch row takes the place of the old footer, and a new footer follows it.
+                // Below the old footer: a blank row, one row per punch set and a new footer.
                 var rows = FormDriver.Rows(path, "1st week");
-                Assert.Equal(firstSheet.Take(firstSheet.Count - 1), rows.Take(firstSheet.Count - 1));
-                Assert.Matches(@"^\d+/\d+/\d{4}, \d+:\d+ (am|pm), \d+:\d+ (am|pm), , , What you worked on, goes here$", rows[rows.Count - 2]);
+                Assert.Equal(firstSheet.Count + 4, rows.Count);
+                Assert.Equal(firstSheet.Concat(new[] { ", , , , , " }), rows.Take(firstSheet.Count + 1));
+                Assert.All(rows.Skip(firstSheet.Count + 1).Take(2), row =>
+                    Assert.Matches(@"^\d+/\d+/\d{4}, \d+:\d+ (am|pm), \d+:\d+ (am|pm), , , What you worked on, goes here$", row));
                 Assert.StartsWith(", , , Hours Worked:, ", rows.Last());
             }
         }

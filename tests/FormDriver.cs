@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -15,7 +16,8 @@ namespace takeMyTime_text.Tests
     /// Drives a real Form1 as a person would: finds its controls by name, types, ticks and clicks.
     /// The modal windows it opens are answered from a timer on the test's thread, in the order
     /// given to Answer: a DialogResult for a message box (OK when none is queued), a path for a
-    /// file dialog. The text of every message box is kept in Messages.
+    /// file dialog (null cancels it). The text of every message box is kept in Messages. A culture
+    /// given to the constructor is in force until Dispose.
     /// </summary>
     public sealed class FormDriver : IDisposable
     {
@@ -24,9 +26,11 @@ namespace takeMyTime_text.Tests
         private readonly Queue<object> answers = new Queue<object>();
         private readonly HashSet<Form> answered = new HashSet<Form>();
         private readonly Timer timer = new Timer { Interval = 50 };
+        private readonly CultureInfo culture = CultureInfo.CurrentCulture;
 
-        public FormDriver()
+        public FormDriver(string culture = null)
         {
+            if (culture != null) CultureInfo.CurrentCulture = new CultureInfo(culture);
             Form.Show();
             timer.Tick += AnswerDialogs;
             timer.Start();
@@ -56,10 +60,10 @@ namespace takeMyTime_text.Tests
             Click(button);
         }
 
-        /// <summary>One period on 3/7/2024, in before noon and out after it, then Calculate.</summary>
-        public void PunchDay(string timeIn, string timeOut)
+        /// <summary>One period on a day of March 2024, in before noon and out after it, then Calculate.</summary>
+        public void PunchDay(string timeIn, string timeOut, int dayOfMarch = 7)
         {
-            var day = new DateTime(2024, 3, 7);
+            var day = new DateTime(2024, 3, dayOfMarch);
             Get<DateTimePicker>("inDTP").Value = day;
             Get<DateTimePicker>("outDTP").Value = day;
             Punch("inTxtB", timeIn, "inPmChkBx", false, "inBtn");
@@ -96,8 +100,9 @@ namespace takeMyTime_text.Tests
                 }
                 else
                 {
-                    dialog.Controls.OfType<ComboBox>().Single(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = (string)answers.Dequeue();
-                    dialog.Controls.OfType<Button>().Single(b => b.Text == "Save" || b.Text == "Open").PerformClick();
+                    var path = (string)answers.Dequeue();
+                    if (path != null) dialog.Controls.OfType<ComboBox>().Single(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+                    dialog.Controls.OfType<Button>().Single(b => path == null ? b.Text == "Cancel" : b.Text == "Save" || b.Text == "Open").PerformClick();
                 }
             }
         }
@@ -106,6 +111,7 @@ namespace takeMyTime_text.Tests
         {
             timer.Dispose();
             Form.Dispose();
+            CultureInfo.CurrentCulture = culture;
         }
 
         public static string TempXls()

@@ -53,9 +53,15 @@ namespace takeMyTime_text.Tests
                 Assert.True(ui.Get<GroupBox>("breakPnl").Visible);
                 ui.Punch("inTxtB", "8:00", "inPmChkBx", false, "inBtn");
                 ui.Punch("outTxtB", "12:00", "outPmChkBx", true, "outBtn");
+                ui.Click("calcBtn");
+                Assert.Equal("4.00", ui.Text("totTxtB"));
                 ui.Punch("inTxtB2", "1:00", "inPmChkBx2", true, "inBtn2");
                 ui.Punch("ouTxtB2", "5:30", "outPmChkBx2", true, "outBtn2");
                 Assert.Equal("8.30", ui.Text("totTxtB"));
+                // Out on the next day: the whole day is carried into the hours.
+                ui.Get<DateTimePicker>("outDTP2").Value = ui.Get<DateTimePicker>("inDTP2").Value.AddDays(1);
+                ui.Click("outBtn2");
+                Assert.Equal("32.30", ui.Text("totTxtB"));
 
                 ui.Click("moreBtn");
                 Assert.Equal(new[] { "Finish what you were doing or empty text fields" }, ui.Messages);

@@ -1,4 +1,5 @@
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using NPOI.HSSF.UserModel;
 using Xunit;
@@ -21,13 +22,64 @@ namespace takeMyTime_text.Tests
                 ui.Click("writeToSpreadSheetBtn");
 
                 Assert.Equal(new[] { "File written." }, ui.Messages);
-                Assert.Equal(new[] { Header, "3/7/2024, 8:05 am, 4:30 pm, , , Billing", ", , , Hours Worked:, 8.25, " },
+                Assert.Equal(new[] { Header, "3/7/2024, 8:05 am, 4:30 pm, , , Billing", ", , , Hours Worked:, 8.41666666666667, " },
                     FormDriver.Rows(path, "1st week"));
                 using (var file = File.OpenRead(path))
                 {
                     var book = new HSSFWorkbook(file);
                     Assert.True(book.GetSheet("1st week").GetRow(0).GetCell(0).CellStyle.GetFont(book).IsBold);
                 }
+            }
+        }
+
+        [Fact]
+        public void ATwoPeriodDayIsCountedOnceThoughCalculateWasPressedAfterTheFirst()
+        {
+            using (var ui = new FormDriver())
+            {
+                ui.Settings(path, "1st week", "Billing");
+                ui.PunchDay("8:00", "12:00");
+                ui.Click("moreBtn");
+                ui.Punch("inTxtB2", "1:00", "inPmChkBx2", true, "inBtn2");
+                ui.Punch("ouTxtB2", "4:05", "outPmChkBx2", true, "outBtn2");
+                Assert.Equal("7.05", ui.Text("totTxtB"));
+                ui.Click("writeToSpreadSheetBtn");
+
+                Assert.Equal(", , , Hours Worked:, 7.08333333333333, ", FormDriver.Rows(path, "1st week").Last());
+            }
+        }
+
+        [Fact]
+        public void ADayFirstCommaDecimalCultureReadsTheTimesAndWritesTheHours()
+        {
+            using (var ui = new FormDriver("de-DE"))
+            {
+                ui.Settings(path, "1st week", "Billing");
+                ui.PunchDay("8:05", "4:30", 14);
+                ui.Click("writeToSpreadSheetBtn");
+
+                Assert.Equal(new[] { "File written." }, ui.Messages);
+                Assert.Equal(new[] { Header, "3/14/2024, 8:05 am, 4:30 pm, , , Billing", ", , , Hours Worked:, 8,41666666666667, " },
+                    FormDriver.Rows(path, "1st week"));
+            }
+        }
+
+        [Fact]
+        public void CancellingTheSaveOrOpenDialogKeepsTheFileName()
+        {
+            using (var ui = new FormDriver())
+            {
+                ui.Settings(path, "1st week", "Billing");
+                ui.Answer((string)null);
+                ui.Click("browsePathToSaveBtn");
+                Assert.Equal(path, ui.Text("fileTxtB"));
+                ui.PunchDay("8:05", "4:30");
+                ui.Click("writeToSpreadSheetBtn");
+                Assert.True(File.Exists(path));
+
+                ui.AutoMode(DialogResult.No, null);
+                Assert.Equal(path, ui.Text("fileTxtB"));
+                Assert.Equal(new[] { "1st week" }, ui.Get<ComboBox>("sheetCmB").Items.Cast<string>());
             }
         }
 
@@ -60,7 +112,7 @@ namespace takeMyTime_text.Tests
                 ui.PunchDay("9:00", "5:00");
                 ui.Click("writeToSpreadSheetBtn");
 
-                Assert.Equal(new[] { Header, "3/7/2024, 8:05 am, 4:30 pm, , , Billing", ", , , , , ", ", , , , , ", ", , , Hours Worked:, 8.25, " },
+                Assert.Equal(new[] { Header, "3/7/2024, 8:05 am, 4:30 pm, , , Billing", ", , , , , ", ", , , , , ", ", , , Hours Worked:, 8.41666666666667, " },
                     FormDriver.Rows(path, "1st week"));
                 Assert.Equal(new[] { Header, "3/7/2024, 9:00 am, 5:00 pm, , , Billing", ", , , Hours Worked:, 8, " },
                     FormDriver.Rows(path, "2nd week"));
