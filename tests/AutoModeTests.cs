@@ -85,12 +85,7 @@ namespace takeMyTime_text.Tests
         {
             using (var ui = new FormDriver())
             {
-                ui.Settings(path, "1st week", "Billing");
-                ui.PunchDay("8:05", "4:30");
-                ui.Type("sheetTxtB", "2nd week");
-                ui.Click("addNewSheetBtn");
-                ui.PunchDay("9:00", "5:00");
-                ui.Click("writeToSpreadSheetBtn");
+                ui.WriteTwoWeeks(path);
             }
             var secondSheet = FormDriver.Rows(path, "2nd week");
             var firstSheet = FormDriver.Rows(path, "1st week");

@@ -71,6 +71,17 @@ namespace takeMyTime_text.Tests
             Click("calcBtn");
         }
 
+        /// <summary>Punches 8:05–4:30 into "1st week", adds the sheet "2nd week", punches 9:00–5:00, writes.</summary>
+        public void WriteTwoWeeks(string path)
+        {
+            Settings(path, "1st week", "Billing");
+            PunchDay("8:05", "4:30");
+            Type("sheetTxtB", "2nd week");
+            Click("addNewSheetBtn");
+            PunchDay("9:00", "5:00");
+            Click("writeToSpreadSheetBtn");
+        }
+
         /// <summary>Excel settings: file name, sheet title and description, then OK.</summary>
         public void Settings(string path, string sheet, string description)
         {

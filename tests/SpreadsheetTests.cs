@@ -105,12 +105,7 @@ namespace takeMyTime_text.Tests
         {
             using (var ui = new FormDriver())
             {
-                ui.Settings(path, "1st week", "Billing");
-                ui.PunchDay("8:05", "4:30");
-                ui.Type("sheetTxtB", "2nd week");
-                ui.Click("addNewSheetBtn");
-                ui.PunchDay("9:00", "5:00");
-                ui.Click("writeToSpreadSheetBtn");
+                ui.WriteTwoWeeks(path);
 
                 Assert.Equal(new[] { Header, "3/7/2024, 8:05 am, 4:30 pm, , , Billing", ", , , , , ", ", , , , , ", ", , , Hours Worked:, 8.41666666666667, " },
                     FormDriver.Rows(path, "1st week"));
