@@ -16,10 +16,10 @@ namespace takeMyTime_text
         // The total before the punch set that the last getTimeIn began.
         private double prevWrkdHrs = 0;
 
-        private DateTime dt;
-        private DateTime dt2;
-        private DateTime dt3;
-        private DateTime dt4;
+        private DateTime timeIn;
+        private DateTime timeOut;
+        private DateTime timeIn2;
+        private DateTime timeOut2;
 
         /// <summary>
         /// Reads the running total of the clock punches, as timeManagerMan.SetTotalHours does.
@@ -52,14 +52,14 @@ namespace takeMyTime_text
         public void getTimeIn(TextBox inTxt, Button outB)
         {
 
-            dt = System.DateTime.Now;
+            timeIn = System.DateTime.Now;
             prevWrkdHrs = totWrkdHrs;
             // The am/pm suffix is taken from the invariant culture's designator, whatever the
             // machine's settings.
-            string converterForDetectingPM = dt.ToString("tt", CultureInfo.InvariantCulture);
+            string converterForDetectingPM = timeIn.ToString("tt", CultureInfo.InvariantCulture);
 
-            inH = ConverterTo12H(dt.Hour);
-            inM = dt.Minute;
+            inH = ConverterTo12H(timeIn.Hour);
+            inM = timeIn.Minute;
 
             inTxt.Text = inH.ToString() + ":";
             // Minutes are zero-padded, so 9:05 shows as "9:05 am".
@@ -83,7 +83,7 @@ namespace takeMyTime_text
         /// </summary>
         public void Calc1stPeriod(TextBox txtBx)
         {
-            TimeSpan span = dt.Subtract(dt2);
+            TimeSpan span = timeIn.Subtract(timeOut);
 
             // Days are folded into hours, e.g. 1 day 3 h 20 min gives "27:20.x", which adds 27.33.
             if (Math.Abs(span.Days) >= 1)// no time should be multi-day, this accounts for over 24 hours
@@ -106,12 +106,12 @@ namespace takeMyTime_text
         /// </summary>
         public void getTimeIn2(TextBox inTxt2, Button outB2, Button addR, Button ExcelMaker, Button addS, Button calcBtn)
         {
-            dt3 = System.DateTime.Now;
+            timeIn2 = System.DateTime.Now;
 
-            string converterForDetectingPM = dt3.ToString("tt", CultureInfo.InvariantCulture);
+            string converterForDetectingPM = timeIn2.ToString("tt", CultureInfo.InvariantCulture);
 
-            inH2 = ConverterTo12H(dt3.Hour);
-            inM2 = dt3.Minute;
+            inH2 = ConverterTo12H(timeIn2.Hour);
+            inM2 = timeIn2.Minute;
 
             inTxt2.Text = inH2.ToString() + ":";
             inTxt2.Text += inM2.ToString("00");
@@ -132,11 +132,11 @@ namespace takeMyTime_text
         }
         public void getTimeOut(TextBox outTxt, Button inB2, Button addR, Button ExcelMaker, Button addS, Button calcBtn)
         {
-            dt2 = System.DateTime.Now;
-            string converterForDetectingPM = dt2.ToString("tt", CultureInfo.InvariantCulture);
+            timeOut = System.DateTime.Now;
+            string converterForDetectingPM = timeOut.ToString("tt", CultureInfo.InvariantCulture);
 
-            outH = ConverterTo12H(dt2.Hour);
-            outM = dt2.Minute;
+            outH = ConverterTo12H(timeOut.Hour);
+            outM = timeOut.Minute;
 
             outTxt.Text = outH.ToString() + ":";
             outTxt.Text += outM.ToString("00");
@@ -158,12 +158,12 @@ namespace takeMyTime_text
         }
         public void getTimeOut2(TextBox outTxt2, TextBox resultTxt)
         {
-            dt4 = System.DateTime.Now;
+            timeOut2 = System.DateTime.Now;
 
-            string converterForDetectingPM = dt4.ToString("tt", CultureInfo.InvariantCulture);
+            string converterForDetectingPM = timeOut2.ToString("tt", CultureInfo.InvariantCulture);
 
-            outH2 = ConverterTo12H(dt4.Hour);
-            outM2 = dt4.Minute;
+            outH2 = ConverterTo12H(timeOut2.Hour);
+            outM2 = timeOut2.Minute;
 
             outTxt2.Text = outH2.ToString() + ":";
             outTxt2.Text += outM2.ToString("00");
@@ -205,8 +205,8 @@ namespace takeMyTime_text
         /// </summary>
         public void workedHours(TextBox totBx)
         {
-            TimeSpan span1 = dt.Subtract(dt2);
-            TimeSpan span2 = dt3.Subtract(dt4);
+            TimeSpan span1 = timeIn.Subtract(timeOut);
+            TimeSpan span2 = timeIn2.Subtract(timeOut2);
             TimeSpan total = span1.Add(span2);
             totWrkdHrs = prevWrkdHrs + Math.Abs((int)total.TotalMinutes) / 60.0;
 

@@ -10,10 +10,10 @@ namespace takeMyTime_text
     /// </summary>
     internal class timeManagerMan
     {
-        private DateTime dt2;
-        private DateTime dt3;
-        private DateTime dt4;
-        private DateTime dt;
+        private DateTime timeOut;
+        private DateTime timeIn2;
+        private DateTime timeOut2;
+        private DateTime timeIn;
 
         private exelSheet exeSheet;
         private double totWrkdHrs = 0;
@@ -32,8 +32,8 @@ namespace takeMyTime_text
         }
 
         /// <summary>
-        /// On a parse failure dt keeps its previous value, so a later calculation silently uses the
-        /// old clock-in time.
+        /// On a parse failure timeIn keeps its previous value, so a later calculation silently uses
+        /// the old clock-in time.
         /// </summary>
         public void getTimeIn(TextBox inTxt, Button outB, DateTimePicker dtp, CheckBox pm)
         {
@@ -52,7 +52,7 @@ namespace takeMyTime_text
                 // Builds "month/day/year H:MM am", e.g. "3/7/2024 8:05 am", and reads it with the
                 // invariant culture, which takes that order whatever the machine's settings.
                 string s = dtp.Value.Month.ToString() + "/" + dtp.Value.Day.ToString() + "/" + dtp.Value.Year.ToString() + " " + inTxt.Text + pmamString;
-                dt = Convert.ToDateTime(s, CultureInfo.InvariantCulture);
+                timeIn = Convert.ToDateTime(s, CultureInfo.InvariantCulture);
                 // exeSheet must be set through SetExcelSheet before any get method runs, or both
                 // this line and the catch block throw.
                 exeSheet.SetOkToWrite(true);
@@ -73,8 +73,8 @@ namespace takeMyTime_text
         /// </summary>
         public void workedHours(TextBox totBx)
         {
-            TimeSpan span1 = dt.Subtract(dt2);
-            TimeSpan span2 = dt3.Subtract(dt4);
+            TimeSpan span1 = timeIn.Subtract(timeOut);
+            TimeSpan span2 = timeIn2.Subtract(timeOut2);
             TimeSpan total = span1.Add(span2);
             // Shown as hours.minutes, so 7 h 5 min becomes "7.05"; whole days are carried into
             // the hours.
@@ -103,7 +103,7 @@ namespace takeMyTime_text
                     pmamString = " am";
                 }
                 string s = dtp.Value.Month.ToString() + "/" + dtp.Value.Day.ToString() + "/" + dtp.Value.Year.ToString() + " " + inTxt2.Text + pmamString;
-                dt3 = Convert.ToDateTime(s, CultureInfo.InvariantCulture);
+                timeIn2 = Convert.ToDateTime(s, CultureInfo.InvariantCulture);
                 exeSheet.SetOkToWrite(true);
                 outB2.Enabled = true;
                 calcB.Enabled = false;
@@ -136,7 +136,7 @@ namespace takeMyTime_text
                     pmamString = " am";
                 }
                 string s = dtp.Value.Month.ToString() + "/" + dtp.Value.Day.ToString() + "/" + dtp.Value.Year.ToString() + " " + outTxt.Text + pmamString;
-                dt2 = Convert.ToDateTime(s, CultureInfo.InvariantCulture);
+                timeOut = Convert.ToDateTime(s, CultureInfo.InvariantCulture);
                 exeSheet.SetOkToWrite(true);
                 inB2.Enabled = true;
                 calcB.Enabled = true;
@@ -173,7 +173,7 @@ namespace takeMyTime_text
                     pmamString = " am";
                 }
                 string s = dtp.Value.Month.ToString() + "/" + dtp.Value.Day.ToString() + "/" + dtp.Value.Year.ToString() + " " + outTxt2.Text + pmamString;
-                dt4 = Convert.ToDateTime(s, CultureInfo.InvariantCulture);
+                timeOut2 = Convert.ToDateTime(s, CultureInfo.InvariantCulture);
                 exeSheet.SetOkToWrite(true);
                 ExcelMaker.Enabled = true;
                 addR.Enabled = true;
@@ -220,7 +220,7 @@ namespace takeMyTime_text
         /// </summary>
         public void calc1stPeriod(TextBox resultTxt)
         {
-            TimeSpan span = dt.Subtract(dt2);
+            TimeSpan span = timeIn.Subtract(timeOut);
 
             if (Math.Abs(span.Days) >= 1)
             {
