@@ -82,7 +82,7 @@ namespace takeMyTime_text
             es.header(addRowBtn, writeToSpreadSheetBtn, addNewSheetBtn);
             // The total has to be set before getAllInfoOnWrite and writeValues, so the row written
             // carries the hours of the current punch set.
-            es.SetTotalHours(mode == 1 ? tmMan.SetTotalHours() : tmAuto.SetTotalHours());
+            es.SetTotalHours(mode == 1 ? tmMan.GetTotalHours() : tmAuto.GetTotalHours());
             getAllInfoOnWrite();
             es.writeValues();
             es.writeToFile();
@@ -261,7 +261,7 @@ namespace takeMyTime_text
         {
             es.header(addRowBtn, writeToSpreadSheetBtn, addNewSheetBtn);
             getAllInfoOnAdd();
-            es.SetTotalHours(mode == 1 ? tmMan.SetTotalHours() : tmAuto.SetTotalHours());
+            es.SetTotalHours(mode == 1 ? tmMan.GetTotalHours() : tmAuto.GetTotalHours());
             es.writeValues();
             es.saveInfoIntoVirtualFile();
             es.clearAllTextLst();

@@ -22,9 +22,9 @@ namespace takeMyTime_text
         private DateTime timeOut2;
 
         /// <summary>
-        /// Reads the running total of the clock punches, as timeManagerMan.SetTotalHours does.
+        /// Reads the running total of the clock punches, as timeManagerMan.GetTotalHours does.
         /// </summary>
-        public double SetTotalHours()
+        public double GetTotalHours()
         {
             return totWrkdHrs;
         }

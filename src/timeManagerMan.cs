@@ -18,10 +18,7 @@ namespace takeMyTime_text
         private exelSheet exeSheet;
         private double totWrkdHrs = 0;
 
-        /// <summary>
-        /// Despite the name this only reads the running total; it changes nothing.
-        /// </summary>
-        public double SetTotalHours()
+        public double GetTotalHours()
         {
             return totWrkdHrs;
         }
