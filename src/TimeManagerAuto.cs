@@ -130,7 +130,7 @@ namespace takeMyTime_text
             addS.Enabled = false;
             ExcelMaker.Enabled = true;
         }
-        public void getTimeOut(TextBox outTxt, Button inB2, Button addR, Button ExcelMaker, Button addS, Button calcBtn)
+        public void getTimeOut(TextBox outTxt, Button inB2, Button addR, Button addS, Button ExcelMaker, Button calcBtn)
         {
             timeOut = System.DateTime.Now;
             string converterForDetectingPM = timeOut.ToString("tt", CultureInfo.InvariantCulture);

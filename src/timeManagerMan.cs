@@ -119,7 +119,7 @@ namespace takeMyTime_text
         /// Completing the first period is what unlocks second clock-in, calc, add row, export and
         /// add.
         /// </summary>
-        public void getTimeOut(TextBox outTxt, Button inB2, Button calcB, Button ExcelMaker, Button addS, Button addR, DateTimePicker dtp, CheckBox pm)
+        public void getTimeOut(TextBox outTxt, Button inB2, Button calcB, Button addR, Button ExcelMaker, Button addS, DateTimePicker dtp, CheckBox pm)
         {
             string pmamString = "";
             try
