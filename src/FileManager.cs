@@ -4,22 +4,22 @@ namespace takeMyTime_text
 {
     class FileManager
     {
-        public void GetSafeFilePath(exelSheet es, TextBox fileTxtBx)
+        public void GetSaveFilePath(exelSheet es, TextBox fileTxtBx)
        
         {
              
                   // Cancelling the dialog keeps the path that the sheet and the text box hold.
-                  SaveFileDialog open = new SaveFileDialog();
-                  open.Filter = "Excel files | *.xls";
-                  open.DefaultExt = "xls";
-                  open.Title = "Save excel file";
-                  if (open.ShowDialog() != DialogResult.OK) return;
+                  SaveFileDialog save = new SaveFileDialog();
+                  save.Filter = "Excel files | *.xls";
+                  save.DefaultExt = "xls";
+                  save.Title = "Save excel file";
+                  if (save.ShowDialog() != DialogResult.OK) return;
 
-                  es.SetExcelPath(open.FileName);
+                  es.SetExcelPath(save.FileName);
 
                   //show path in text box
 
-                  fileTxtBx.Text = open.FileName;
+                  fileTxtBx.Text = save.FileName;
             
 
         }

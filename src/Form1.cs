@@ -113,7 +113,7 @@ namespace takeMyTime_text
 
         private void okBtn_Click(object sender, EventArgs e)
         {
-            es.SetSafeValues(fileTxtB.Text, sheetTxtB.Text);
+            es.SetSaveValues(fileTxtB.Text, sheetTxtB.Text);
         }
 
         private void EnableSheetPicker()
@@ -215,7 +215,7 @@ namespace takeMyTime_text
                 else
                 {
                     DisableSheetPicker();
-                    fm.GetSafeFilePath(es,fileTxtB);
+                    fm.GetSaveFilePath(es,fileTxtB);
                     es.SetCreateNewFile(true);
                 }
                 UserInteractionForAuto(res);
@@ -385,7 +385,7 @@ namespace takeMyTime_text
 
         private void browsePathToSaveBtn_Click(object sender, EventArgs e)
         {
-            fm.GetSafeFilePath(es, fileTxtB);
+            fm.GetSaveFilePath(es, fileTxtB);
         }
 
         private void sheetPickBtn_Click(object sender, EventArgs e)

@@ -57,7 +57,7 @@ namespace takeMyTime_text
         /// <param name="OkToWrite"></param>
         public void SetOkToWrite(bool OkToWrite) { okToWrite = OkToWrite; }
 
-        public void SetSafeValues(string path, String worksheetName) { exelPath = path; sheetName = worksheetName; }
+        public void SetSaveValues(string path, String worksheetName) { exelPath = path; sheetName = worksheetName; }
 
         public void SetCreateNewFile(bool makeNewFile) { createANewFile = makeNewFile; }
 
