@@ -27,8 +27,8 @@ namespace takeMyTime_text
         //font for the headers
         private IFont font;
         
-        //counter for buttons
-        int counter = 0;
+        //headers built for the current DataTable
+        int headerCount = 0;
         private int rows = 0;
 
         //header titles for excel sheet
@@ -148,7 +148,7 @@ namespace takeMyTime_text
         {
             sheetName = name;
             dT = new DataTable();
-            counter = 0;
+            headerCount = 0;
 
            
         }
@@ -179,9 +179,9 @@ namespace takeMyTime_text
         /// <param name="addS"></param>
         public void header(Button addR, Button ExcelMaker, Button addS)
         {
-            // counter stops the header from being built twice for the same DataTable; addANewSheet
-            // and resetEverything set it back to 0.
-            if (counter<1)
+            // headerCount stops the header from being built twice for the same DataTable;
+            // addANewSheet and resetEverything set it back to 0.
+            if (headerCount<1)
             {
                 if (createANewFile)
                 {
@@ -211,7 +211,7 @@ namespace takeMyTime_text
 
                     // Leaves an empty row ready for writeValues to fill.
                     addANewRow();
-                    counter++;
+                    headerCount++;
                     
                     //buttons disabled or enabled depending on what action is taken
                     ExcelMaker.Enabled = true;
@@ -235,7 +235,7 @@ namespace takeMyTime_text
                     }
 
                     dT.Rows.Add(dR);
-                    counter++;
+                    headerCount++;
 
                     //buttons disabled or enabled depending on what action is taken
                     ExcelMaker.Enabled = true;
@@ -317,7 +317,7 @@ namespace takeMyTime_text
             
             dT = new DataTable();
 
-            counter = 0;
+            headerCount = 0;
             okToWrite = false;
 
             createANewFile = true;
@@ -331,7 +331,7 @@ namespace takeMyTime_text
             // calcAmountOfRows gives 2, so 12 are written and the 13th stays in allText.
             int rows =calcAmountOfRows(allText.Count);
             
-            int counter = 0;
+            int textIndex = 0;
 
             
             try {
@@ -342,10 +342,10 @@ namespace takeMyTime_text
                     
                     for (int j = 0; j < headerTitles.Length; j++)
                     {
-                        if (counter < allText.Count)
+                        if (textIndex < allText.Count)
                         {
-                            dR[j] = allText.ElementAt(counter);
-                            counter++;
+                            dR[j] = allText.ElementAt(textIndex);
+                            textIndex++;
 
                         }
 
