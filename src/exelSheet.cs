@@ -291,7 +291,7 @@ namespace takeMyTime_text
 
             // Counts one row per started group of six, stopping one short of maxAmount; 12 entries
             // give 2 rows and 7 give 2.
-            for (int i = 0; i < maxAmount - 1; i += 6)
+            for (int i = 0; i < maxAmount - 1; i += headerTitles.Length)
             {
                 amountOfRows++;
             }
