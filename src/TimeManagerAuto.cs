@@ -33,20 +33,16 @@ namespace takeMyTime_text
         /// </summary>
         public int ConverterTo12H(int hour)
         {
-            int newHour = 0;
             if (hour > 12)
             {
-                newHour = hour - 12;
-                return newHour;
+                return hour - 12;
             }
             else if (hour == 0)
             {
-                newHour = hour + 12;
-                return newHour;
+                return hour + 12;
             }
-            newHour = hour;
 
-            return newHour;
+            return hour;
 
         }
         public void getTimeIn(TextBox inTxt, Button outB)
