@@ -25,7 +25,7 @@ namespace takeMyTime_text
         {
             es.resetEverything();
             pressedWrite = 0;
-            tmMan.ResetUserInteracions(inTxtB,inTxtB2,outTxtB,ouTxtB2,
+            tmMan.ResetUserInteractions(inTxtB,inTxtB2,outTxtB,ouTxtB2,
                 totTxtB,outBtn,outBtn2,inBtn2,calcBtn,writeToSpreadSheetBtn,
                 addNewSheetBtn,addRowBtn);
         }
@@ -105,7 +105,7 @@ namespace takeMyTime_text
                 getAllInfoOnAdd();
                 // The fields are read first and cleared afterwards; swapping the order would store
                 // empty values.
-                tmMan.ResetUserInteracions(inTxtB, inTxtB2, outTxtB, ouTxtB2,
+                tmMan.ResetUserInteractions(inTxtB, inTxtB2, outTxtB, ouTxtB2,
                 totTxtB, outBtn, outBtn2, inBtn2, calcBtn, addRowBtn,addNewSheetBtn,writeToSpreadSheetBtn);
                 es.addANewRow();
             }
@@ -132,7 +132,7 @@ namespace takeMyTime_text
             refreshBtn.Visible = false;
         }
 
-        private void UserInsteractionForManual()
+        private void UserInteractionForManual()
         {
             inTxtB.ReadOnly = false;
             outTxtB.ReadOnly = false;
@@ -192,7 +192,7 @@ namespace takeMyTime_text
             {
                 mode = 1;
                 es.SetCreateNewFile(true);
-                UserInsteractionForManual();
+                UserInteractionForManual();
             }
             else
             {
@@ -265,7 +265,7 @@ namespace takeMyTime_text
             es.writeValues();
             es.saveInfoIntoVirtualFile();
             es.clearAllTextLst();
-            tmMan.ResetUserInteracions(inTxtB, inTxtB2, outTxtB, ouTxtB2,
+            tmMan.ResetUserInteractions(inTxtB, inTxtB2, outTxtB, ouTxtB2,
                 totTxtB, outBtn, outBtn2, inBtn2, calcBtn, addRowBtn, addNewSheetBtn, writeToSpreadSheetBtn);
             es.addANewSheet(sheetTxtB.Text);
         }
@@ -368,7 +368,7 @@ namespace takeMyTime_text
 
         private void clrBtn_Click(object sender, EventArgs e)
         {
-            tmMan.ResetUserInteracions(inTxtB,inTxtB2,outTxtB,ouTxtB2,totTxtB,outBtn,outBtn2,inBtn2,calcBtn,
+            tmMan.ResetUserInteractions(inTxtB,inTxtB2,outTxtB,ouTxtB2,totTxtB,outBtn,outBtn2,inBtn2,calcBtn,
                 addRowBtn,addNewSheetBtn,writeToSpreadSheetBtn);
         }
 

@@ -194,7 +194,7 @@ namespace takeMyTime_text
         /// Clears the five boxes, disables all seven buttons and zeroes the total, but the stored
         /// times are left as they were.
         /// </summary>
-        public void ResetUserInteracions(TextBox txt1, TextBox txt2, TextBox txt3, TextBox txt4, TextBox txt5, Button btn, Button btn2, Button btn3, Button btn4, Button btn5, Button btn6, Button btn7)
+        public void ResetUserInteractions(TextBox txt1, TextBox txt2, TextBox txt3, TextBox txt4, TextBox txt5, Button btn, Button btn2, Button btn3, Button btn4, Button btn5, Button btn6, Button btn7)
         {
             txt1.Text = string.Empty;
             txt2.Text = string.Empty;
@@ -213,7 +213,7 @@ namespace takeMyTime_text
         /// <summary>
         /// A span of a day or more has each whole day carried into the hours, e.g. 1 day 2 h 30 min
         /// shows "26.30". The period's hours take the place of the total, which
-        /// ResetUserInteracions zeroes for each punch set, so a repeated press counts them once.
+        /// ResetUserInteractions zeroes for each punch set, so a repeated press counts them once.
         /// </summary>
         public void calc1stPeriod(TextBox resultTxt)
         {
